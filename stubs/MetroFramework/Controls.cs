@@ -66,7 +66,7 @@ namespace MetroFramework.Controls
 
         public TextBoxButton CustomButton { get; private set; }
 
-        // The colour and font of the hint text shown while the box is empty.
+        // The colour and font of a hint text; the designer sets no hint, so this stand-in draws none.
         public Color WaterMarkColor { get; set; }
         public Font WaterMarkFont { get; set; }
 
