@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -31,6 +32,42 @@ namespace c2pdfGUI_2.Tests
                 Assert.False(settings.Visible);
                 d.Click("formDevInfoBtn");
                 Assert.True(info.Visible);
+            });
+        }
+
+        /// <summary>
+        /// The placeholders are one blank picture, so pictures are told apart by their object:
+        /// each read of a resource makes a new one.
+        /// </summary>
+        [Fact]
+        public void HoverSwapsPicturesAndAnOpenPanelKeepsItsButtonsPicture()
+        {
+            FormDriver.Run(d =>
+            {
+                d.Start();
+                Button save = d.Get<Button>("savePDFBtn");
+                Image plain = save.BackgroundImage;
+                FormDriver.Raise(save, "OnMouseEnter", EventArgs.Empty);
+                Image hover = save.BackgroundImage;
+                Assert.NotSame(plain, hover);
+                FormDriver.Raise(save, "OnMouseLeave", EventArgs.Empty);
+                Assert.NotSame(hover, save.BackgroundImage);
+
+                foreach (string[] pair in new[] { new[] { "formDevInfoBtn", "backDevInfoBtn" }, new[] { "formSettingsBtn", "backSettingsBtn" } })
+                {
+                    Button button = d.Get<Button>(pair[0]);
+                    plain = button.BackgroundImage;
+                    FormDriver.Raise(button, "OnMouseEnter", EventArgs.Empty);
+                    Assert.NotSame(plain, button.BackgroundImage);
+                    d.Click(pair[0]);
+                    hover = button.BackgroundImage;
+                    FormDriver.Raise(button, "OnMouseLeave", EventArgs.Empty);
+                    Assert.Same(hover, button.BackgroundImage);
+                    d.Click(pair[1]);
+                    plain = button.BackgroundImage;
+                    FormDriver.Raise(button, "OnMouseLeave", EventArgs.Empty);
+                    Assert.NotSame(plain, button.BackgroundImage);
+                }
             });
         }
 
