@@ -241,7 +241,7 @@ namespace c2pdfGUI_2
         {
             foreach (Process p in Process.GetProcesses())
             {
-                if (p.ProcessName.StartsWith(@"c2pdf.exe"))
+                if (readProcessName(p).StartsWith(@"c2pdf.exe"))
                 {
                     DialogResult forceQuit = MetroMessageBox.Show(this, Properties.Resources.EXIT_WARRING_MSG, Properties.Resources.ERROR_MESSAGE_TITLE, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                     if (forceQuit == DialogResult.OK)
@@ -832,7 +832,7 @@ namespace c2pdfGUI_2
         {
             foreach (Process p in Process.GetProcesses())
             {
-                if (p.ProcessName.StartsWith(@"PDF_GUI_2.exe"))
+                if (readProcessName(p).StartsWith(@"PDF_GUI_2.exe"))
                 {
                     Application.Exit();
                 }
@@ -1003,6 +1003,22 @@ namespace c2pdfGUI_2
             }
             this.WindowState = FormWindowState.Minimized;
             this.Opacity = 1.0;
+        }
+
+        /// <summary>
+        /// Mono reads a process's name only when it is asked for, and throws for a process that
+        /// ended after Process.GetProcesses() listed it; such a process has no name to match.
+        /// </summary>
+        private static string readProcessName(Process p)
+        {
+            try
+            {
+                return p.ProcessName;
+            }
+            catch (InvalidOperationException)
+            {
+                return "";
+            }
         }
 
         [System.Runtime.InteropServices.DllImport("user32.dll")]

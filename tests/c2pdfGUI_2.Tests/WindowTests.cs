@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -96,15 +97,40 @@ namespace c2pdfGUI_2.Tests
             });
         }
 
+        /// <summary>
+        /// Form1_Load and the close button look through every process by its name, while on a busy
+        /// machine processes end meanwhile.
+        /// </summary>
         [Fact]
-        public void CloseButtonExitsTheProgram()
+        public void StartAndCloseButtonWorkWhileOtherProcessesEnd()
         {
             FormDriver.Run(d =>
             {
-                d.Start();
-                d.Click("formCloseBtn");
-                Application.DoEvents();
-                Assert.False(d.Form.Visible);
+                bool churning = true;
+                Thread churn = new Thread(() =>
+                {
+                    while (Volatile.Read(ref churning))
+                    {
+                        Process.Start("true").WaitForExit();
+                    }
+                });
+                churn.Start();
+                try
+                {
+                    for (int i = 0; i < 10; i++)
+                    {
+                        d.Start();
+                        Assert.False(d.Form.IsDisposed);
+                        d.Click("formCloseBtn");
+                        Application.DoEvents();
+                        Assert.False(d.Form.Visible);
+                    }
+                }
+                finally
+                {
+                    Volatile.Write(ref churning, false);
+                    churn.Join();
+                }
             });
         }
     }
