@@ -55,8 +55,14 @@ namespace c2pdfGUI_2.Tests
                 }
             });
             ui.SetApartmentState(ApartmentState.STA);
+            // A dialog that nothing answers would hold the run for good: the test fails instead,
+            // and the thread, left in the background, lets the test host end.
+            ui.IsBackground = true;
             ui.Start();
-            ui.Join();
+            if (!ui.Join(TimeSpan.FromMinutes(2)))
+            {
+                throw new TimeoutException("The form's thread was still busy after two minutes.");
+            }
             if (failure != null)
             {
                 ExceptionDispatchInfo.Capture(failure).Throw();
