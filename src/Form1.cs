@@ -241,7 +241,7 @@ namespace c2pdfGUI_2
         {
             foreach (Process p in Process.GetProcesses())
             {
-                if (readProcessName(p).StartsWith(@"c2pdf.exe"))
+                if (readProcessName(p).Equals(@"c2pdf"))
                 {
                     DialogResult forceQuit = MetroMessageBox.Show(this, Properties.Resources.EXIT_WARRING_MSG, Properties.Resources.ERROR_MESSAGE_TITLE, MessageBoxButtons.OKCancel, MessageBoxIcon.Warning);
                     if (forceQuit == DialogResult.OK)
@@ -481,24 +481,29 @@ namespace c2pdfGUI_2
 
 
         /// <summary>
-        /// Blocks the UI thread for up to 60 seconds. If the process is still running, reading
-        /// ExitCode throws. That exception is caught and reported as state 2, the same as a failed
-        /// start.
+        /// Blocks the UI thread for up to 60 seconds. A converter still running then is stopped and
+        /// reported as state 2, the same as a failed start.
         /// </summary>
         private int RunProcess(string FileName, string Args)
         {
             int resultState = 0;
             try
             {
-                Process convertProcess = new System.Diagnostics.Process();
-                convertProcess.StartInfo.FileName = FileName;
-                convertProcess.StartInfo.CreateNoWindow = true;
-                convertProcess.StartInfo.UseShellExecute = false;
-                convertProcess.StartInfo.Arguments = Args;
-                convertProcess.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
-                convertProcess.Start();
-                convertProcess.WaitForExit(60000);
-                resultState = convertProcess.ExitCode;
+                using (Process convertProcess = new System.Diagnostics.Process())
+                {
+                    convertProcess.StartInfo.FileName = FileName;
+                    convertProcess.StartInfo.CreateNoWindow = true;
+                    convertProcess.StartInfo.UseShellExecute = false;
+                    convertProcess.StartInfo.Arguments = Args;
+                    convertProcess.StartInfo.WindowStyle = ProcessWindowStyle.Normal;
+                    convertProcess.Start();
+                    if (!convertProcess.WaitForExit(60000))
+                    {
+                        convertProcess.Kill();
+                        return 2;
+                    }
+                    resultState = convertProcess.ExitCode;
+                }
             }
             catch (Exception)
             {
@@ -508,13 +513,12 @@ namespace c2pdfGUI_2
         }
 
         /// <summary>
-        /// Takes the form name up to its first dot plus a 14-digit timestamp. "hh" is a 12-hour
-        /// clock, so morning and evening runs can produce the same name. For example, "b.v2.prz"
-        /// gives "b_" followed by the timestamp and ".pdf".
+        /// Takes the form name up to its first dot plus a 14-digit timestamp on the 24-hour clock.
+        /// For example, "b.v2.prz" gives "b_" followed by the timestamp and ".pdf".
         /// </summary>
         private string namingPDFDefault(string formFilePath)
         {
-            string toDayDate = System.DateTime.Now.ToString("yyyyMMddhhmmss");
+            string toDayDate = System.DateTime.Now.ToString("yyyyMMddHHmmss");
             return Path.GetFileName(formFilePath).Split('.')[0] + "_" + toDayDate + ".pdf";
         }
 
@@ -832,7 +836,7 @@ namespace c2pdfGUI_2
         {
             foreach (Process p in Process.GetProcesses())
             {
-                if (readProcessName(p).StartsWith(@"PDF_GUI_2.exe"))
+                if (readProcessName(p).Equals(Process.GetCurrentProcess().ProcessName) && p.Id != Process.GetCurrentProcess().Id)
                 {
                     Application.Exit();
                 }
